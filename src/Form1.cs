@@ -1,0 +1,72 @@
+using System.Windows.Forms;
+using Tao.OpenGl;
+
+namespace OpenGLFraktal
+{
+    public partial class Form1 : Form
+    {
+        private int height, width;
+
+        public Form1()
+        {
+            InitializeComponent();
+            OpenGlCanvas.InitializeContexts();
+            // The size is read once, so resizing keeps the old mapping.
+            height = OpenGlCanvas.Height;
+            width = OpenGlCanvas.Width;
+            Gl.glViewport(0, 0, width - 1, height - 1);
+            Gl.glOrtho(0, width - 1, 0, height - 1, -1, 1);
+        }
+
+        /// <summary>
+        /// Iterates z = z*z + c from zero, with b as the real part and a as the imaginary part.
+        /// Returns 1 to 255: the step where |z|² reaches 4, or 255 if it never escapes.
+        /// </summary>
+        private byte PikselHesapla(double creal, double cimag)
+        {
+            byte piksel = 0;
+            double a = 0, b = 0;
+            double y;
+            do
+            {
+                double t = b * b - a * a + creal;
+                a = 2 * b * a + cimag;
+                b = t;
+                y = b * b + a * a;
+                piksel++;
+            } while ((y < 4) && (piksel < 255));
+            return piksel;
+        }
+
+        private void MyPaint(object sender, PaintEventArgs e)
+        {
+            Gl.glClear(Gl.GL_COLOR_BUFFER_BIT); //Renk Tamponunu Temizle
+
+            double reel, imajiner;
+
+            for (int i = 0; i < width; i++)
+            {
+                for (int j = 0; j < height; j++)
+                {
+                    // Columns map to the imaginary axis and rows to the real axis. With width 482,
+                    // i = 241 gives 0.
+                    imajiner = -2 + 4.0 * i / width;
+                    reel = -2 + 4.0 * j / height;
+
+                    byte renk = PikselHesapla(reel, imajiner);
+                    Gl.glColor3b(renk, renk, renk);
+                    Gl.glBegin(Gl.GL_POINTS);
+                    Gl.glVertex3f(i, j, 0);
+                    Gl.glEnd();
+
+                }
+            }
+            labelMsg.Text = "Tamam";
+
+            Gl.glBegin(Gl.GL_LINES);
+            Gl.glVertex3f(0, 0, 0);
+            Gl.glVertex3f(width, height, 0);
+            Gl.glEnd();
+        }
+    }
+}
