@@ -54,7 +54,7 @@ namespace OpenGLFraktal
                     reel = -2 + 4.0 * j / height;
 
                     byte renk = PikselHesapla(reel, imajiner);
-                    Gl.glColor3b(renk, renk, renk);
+                    Gl.glColor3ub(renk, renk, renk);
                     Gl.glBegin(Gl.GL_POINTS);
                     Gl.glVertex3f(i, j, 0);
                     Gl.glEnd();

@@ -29,7 +29,7 @@ namespace OpenGLFraktal.Tests
                 Gl.glReadBuffer(Gl.GL_BACK);
                 Gl.glReadPixels(width / 2, 0, 1, height, Gl.GL_RGBA, Gl.GL_UNSIGNED_BYTE, column);
                 var red = Enumerable.Range(0, height).Select(y => column[4 * y]).ToArray();
-                Assert.Equal(0, red[height / 4]);
+                Assert.Equal(255, red[height / 4]);
                 Assert.NotEqual(0, red[3 * height / 4]);
                 Assert.Contains(red, value => value > 100);
             }
