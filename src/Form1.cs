@@ -19,22 +19,22 @@ namespace OpenGLFraktal
         }
 
         /// <summary>
-        /// Iterates z = z*z + c from zero, with b as the real part and a as the imaginary part.
+        /// Iterates z = z*z + c from zero.
         /// Returns 1 to 255: the step where |z|² reaches 4, or 255 if it never escapes.
         /// </summary>
         private byte PikselHesapla(double creal, double cimag)
         {
             byte piksel = 0;
-            double a = 0, b = 0;
-            double y;
+            double zimag = 0, zreal = 0;
+            double zabs2;
             do
             {
-                double t = b * b - a * a + creal;
-                a = 2 * b * a + cimag;
-                b = t;
-                y = b * b + a * a;
+                double t = zreal * zreal - zimag * zimag + creal;
+                zimag = 2 * zreal * zimag + cimag;
+                zreal = t;
+                zabs2 = zreal * zreal + zimag * zimag;
                 piksel++;
-            } while ((y < 4) && (piksel < 255));
+            } while ((zabs2 < 4) && (piksel < 255));
             return piksel;
         }
 
